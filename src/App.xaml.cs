@@ -1,0 +1,8 @@
+namespace WpfApplication1 {
+
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}
