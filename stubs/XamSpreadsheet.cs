@@ -41,16 +41,9 @@ namespace Infragistics.Controls.Grids
 {
     public class XamSpreadsheet : DataGrid
     {
-        private Workbook workbook;
-
         public Workbook Workbook
         {
-            get { return workbook; }
-            set
-            {
-                workbook = value;
-                ItemsSource = value.Cells.DefaultView;
-            }
+            set { ItemsSource = value.Cells.DefaultView; }
         }
     }
 }
